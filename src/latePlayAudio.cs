@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public partial class latePlayAudio : MonoBehaviour
+{
+    void Start()
+    {
+        timer = lateTime;
+        aud = GetComponent<AudioSource>();
+    }
+
+    void Update()
+    {
+        timer -= Time.deltaTime;
+        if (timer <= 0)
+        {
+            aud.Play();
+            // Pushing the timer far ahead keeps Play from firing again every frame; it would only
+            // refire after about 9999 seconds.
+            timer = 9999f;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public partial class showOBj : MonoBehaviour
+{
+    void OnEnable()
+    {
+        timer = lateTime;
+        lastObj.SetActive(false);
+        hideLang.SetActive(false);
+    }
+    
+    void Update()
+    {
+        timer -= Time.deltaTime;
+        if (timer <= 0)
+        {
+            // A large timer stops lastObj reactivating each frame; OnEnable resets it, so every
+            // enable repeats the hide-then-show.
+            timer = 9999f;
+            lastObj.SetActive(true);
+        }
+    }
+}
