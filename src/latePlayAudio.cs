@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class latePlayAudio : MonoBehaviour
 {
+    public float lateTime;
+    float timer;
+    AudioSource aud;
+
     void Start()
     {
         timer = lateTime;

@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class showOBj : MonoBehaviour
 {
+    public float lateTime;
+    float timer;
+    public GameObject lastObj, hideLang;
+
     void OnEnable()
     {
         timer = lateTime;
