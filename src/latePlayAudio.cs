@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class latePlayAudio : MonoBehaviour
+public class latePlayAudio : MonoBehaviour
 {
     public float lateTime;
     float timer;

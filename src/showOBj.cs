@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class showOBj : MonoBehaviour
+public class showOBj : MonoBehaviour
 {
     public float lateTime;
     float timer;
